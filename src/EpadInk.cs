@@ -1,6 +1,7 @@
 namespace EpadInkLib
 {
     using System;
+    using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
@@ -129,4 +130,52 @@ namespace EpadInkLib
 
     [ComVisible(false)]
     public delegate void _DEpadInkEvents_FirePadDataEventHandler(int abs_x, int abs_y, int abs_z, short fTouch, int dwTimestamp, int dwSeqenceNum);
+
+    [ComImport, Guid("D45E9972-BC88-40c3-AEAA-B960C6B52596"), CoClass(typeof(EpadInkClass))]
+    public interface EpadInk : _DEpadInk, _DEpadInkEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DEpadInkEvents), typeof(_DEpadInkEvents_EventProvider))]
+    public interface _DEpadInkEvents_Event
+    {
+        event _DEpadInkEvents_FirePadDataEventHandler FirePadData;
+    }
+
+    internal sealed class _DEpadInkEvents_EventProvider : _DEpadInkEvents_Event
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private readonly List<_DEpadInkEvents_SinkHelper> m_aEventSinkHelpers = new List<_DEpadInkEvents_SinkHelper>();
+        private IConnectionPoint m_ConnectionPoint;
+
+        public _DEpadInkEvents_EventProvider(object pointContainer)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+        }
+
+        public event _DEpadInkEvents_FirePadDataEventHandler FirePadData
+        {
+            add
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Guid iid = typeof(_DEpadInkEvents).GUID;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+                }
+                _DEpadInkEvents_SinkHelper sink = new _DEpadInkEvents_SinkHelper();
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+                sink.m_FirePadDataDelegate = value;
+                m_aEventSinkHelpers.Add(sink);
+            }
+            remove
+            {
+                _DEpadInkEvents_SinkHelper sink = m_aEventSinkHelpers.Find(helper => helper.m_FirePadDataDelegate == value);
+                if (sink != null)
+                {
+                    m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    m_aEventSinkHelpers.Remove(sink);
+                }
+            }
+        }
+    }
 }

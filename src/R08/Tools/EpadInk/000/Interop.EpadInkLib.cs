@@ -229,5 +229,7 @@ namespace EpadInkLib {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.PreserveSigAttribute()]
         public virtual extern short connGetBacklightIntensity();
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern event _DEpadInkEvents_FirePadDataEventHandler FirePadData;
     }
 }
