@@ -33,7 +33,8 @@ namespace EpadInkLib.Tests
         [Fact]
         public void SessionOpensDrawsAndReadsBack()
         {
-            EpadInk ink = new EpadInkPad();
+            EpadInkPad pad = new EpadInkPad();
+            EpadInk ink = pad;
 
             Assert.Equal(-1, ink.OpenConnection(1));
             Assert.Equal(0, ink.OpenConnection(0));
@@ -42,7 +43,6 @@ namespace EpadInkLib.Tests
             ink.connSetInkRegion(5, 6, 300, 200);
             ink.connSetFriendlyName("{0F1E2BAA-5A09-4A4B-BBFF-CB5AAB5E2425}", "Front desk");
 
-            EpadInkPad pad = (EpadInkPad)ink;
             Assert.Equal(2, pad.Screen.Count);
             Assert.Contains("(10, 50) to (200, 50)", pad.Screen[0]);
             Assert.Contains("\"Sign here\"", pad.Screen[1]);

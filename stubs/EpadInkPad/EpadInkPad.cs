@@ -45,8 +45,7 @@ namespace EpadInkStubs
         {
             // The runtime joins a control's events through the provider its event interface names.
             Type provider = typeof(_DEpadInkEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            events = (_DEpadInkEvents_Event)Activator.CreateInstance(provider,
-                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+            events = (_DEpadInkEvents_Event)Activator.CreateInstance(provider, this);
         }
 
         public event _DEpadInkEvents_FirePadDataEventHandler FirePadData
