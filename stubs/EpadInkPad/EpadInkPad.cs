@@ -59,7 +59,7 @@ namespace EpadInkStubs
         {
             if (!open) return;
             sequence++;
-            foreach (_DEpadInkEvents sink in new List<_DEpadInkEvents>(sinks.Values))
+            foreach (_DEpadInkEvents sink in sinks.Values)
                 sink.FirePadData(x, y, z, touch, Environment.TickCount, sequence);
         }
 
