@@ -63,7 +63,7 @@ namespace EpadInkStubs
                 sink.FirePadData(x, y, z, touch, Environment.TickCount, sequence);
         }
 
-        private static string Take(string s, short length) => s.Substring(0, Math.Min((int)length, s.Length));
+        private static string Take(string s, short length) => s.Substring(0, Math.Min(length, s.Length));
 
         public void AboutBox() => Console.WriteLine($"ePad-ink stand-in, serial number {SerialNumber}");
         public short GetNumDevices() => NumDevices;
