@@ -7,8 +7,8 @@ namespace EpadInkLib {
             m_dwCookie = 0;
             m_FirePadDataDelegate = null;
         }
-        public void FirePadData(int a, int b, int c, short d, int e, int f) {
-            if (m_FirePadDataDelegate != null) { m_FirePadDataDelegate(a, b, c, d, e, f); return; }
+        public void FirePadData(int abs_x, int abs_y, int abs_z, short fTouch, int dwTimestamp, int dwSeqenceNum) {
+            if (m_FirePadDataDelegate != null) { m_FirePadDataDelegate(abs_x, abs_y, abs_z, fTouch, dwTimestamp, dwSeqenceNum); }
         }
     }
     [global::System.Runtime.InteropServices.ComImportAttribute()]
