@@ -13,8 +13,8 @@ namespace EpadInkLib {
     }
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0F1E2BAA-5A09-4A4B-BBFF-CB5AAB5E2425")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("EpadInkLib._DEpadInkEvents\u0000\u0000")]
     public class EpadInkClass : EpadInk, _DEpadInk, _DEpadInkEvents_Event {
         [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
